@@ -120,4 +120,16 @@ namespace ZENNERIO.ExcelUI.SalesforceAdapter.Tooling {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    [System.Serializable()]
+    public enum KnowledgeLanguageLookupValueType {
+        
+        /// <remarks/>
+        User,
+        
+        /// <remarks/>
+        Queue
+    }
 }

@@ -244,4 +244,102 @@ namespace ZENNERIO.ExcelUI.SalesforceAdapter.Tooling {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public enum Complexity {
+        
+        /// <remarks/>
+        NoRestriction,
+        
+        /// <remarks/>
+        AlphaNumeric,
+        
+        /// <remarks/>
+        SpecialCharacters,
+        
+        /// <remarks/>
+        UpperLowerCaseNumeric,
+        
+        /// <remarks/>
+        UpperLowerCaseNumericSpecialCharacters
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public enum Expiration {
+        
+        /// <remarks/>
+        ThirtyDays,
+        
+        /// <remarks/>
+        SixtyDays,
+        
+        /// <remarks/>
+        NinetyDays,
+        
+        /// <remarks/>
+        SixMonths,
+        
+        /// <remarks/>
+        OneYear,
+        
+        /// <remarks/>
+        Never
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public enum LockoutInterval {
+        
+        /// <remarks/>
+        FifteenMinutes,
+        
+        /// <remarks/>
+        ThirtyMinutes,
+        
+        /// <remarks/>
+        SixtyMinutes,
+        
+        /// <remarks/>
+        Forever
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public enum MaxLoginAttempts {
+        
+        /// <remarks/>
+        ThreeAttempts,
+        
+        /// <remarks/>
+        FiveAttempts,
+        
+        /// <remarks/>
+        TenAttempts,
+        
+        /// <remarks/>
+        NoLimit
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public enum QuestionRestriction {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        DoesNotContainPassword
+    }
 }

@@ -1677,4 +1677,152 @@ namespace ZENNERIO.ExcelUI.SalesforceAdapter.Tooling {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class Metadata {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class LayoutItem {
+        
+        private AnalyticsCloudComponentLayoutItem analyticsCloudComponentField;
+        
+        private ReportChartComponentLayoutItem reportChartComponentField;
+        
+        public AnalyticsCloudComponentLayoutItem analyticsCloudComponent {
+            get {
+                return this.analyticsCloudComponentField;
+            }
+            set {
+                this.analyticsCloudComponentField = value;
+            }
+        }
+        
+        public ReportChartComponentLayoutItem reportChartComponent {
+            get {
+                return this.reportChartComponentField;
+            }
+            set {
+                this.reportChartComponentField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class CustomValue : Metadata {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class SharedTo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum SummaryLayoutStyle {
+        
+        Default,
+        
+        QuoteTemplate,
+        
+        DefaultQuoteTemplate,
+        
+        ServiceReportTemplate,
+        
+        ChildServiceReportTemplateStyle,
+        
+        DefaultServiceReportTemplate,
+        
+        CaseInteraction,
+        
+        QuickActionLayoutLeftRight,
+        
+        QuickActionLayoutTopDown,
+        
+        PathAssistant
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum SortOrder {
+        
+        Asc,
+        
+        Desc
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum ReportChartComponentSize {
+        
+        SMALL,
+        
+        MEDIUM,
+        
+        LARGE
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum PublicFolderAccess {
+        
+        ReadOnly,
+        
+        ReadWrite
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum FolderAccessTypes {
+        
+        Shared,
+        
+        Public,
+        
+        Hidden,
+        
+        PublicInternal
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum FormSectionTabOrder {
+        
+        TopToBottom,
+        
+        LeftToRight
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum FormItemType {
+        
+        Field,
+        
+        EmptySpace,
+        
+        Formula
+    }
 }

@@ -1161,4 +1161,44 @@ namespace ZENNERIO.ExcelUI.SalesforceAdapter.Tooling {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public partial class MetadataForSettings : Metadata {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public enum SessionTimeout {
+        
+        /// <remarks/>
+        TwentyFourHours,
+        
+        /// <remarks/>
+        TwelveHours,
+        
+        /// <remarks/>
+        EightHours,
+        
+        /// <remarks/>
+        FourHours,
+        
+        /// <remarks/>
+        TwoHours,
+        
+        /// <remarks/>
+        SixtyMinutes,
+        
+        /// <remarks/>
+        ThirtyMinutes,
+        
+        /// <remarks/>
+        FifteenMinutes
+    }
 }

@@ -1036,4 +1036,50 @@ namespace ZENNERIO.ExcelUI.SalesforceAdapter.Tooling {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.tooling.soap.sforce.com")]
+    public partial class sObject {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="PasswordPolicies", Namespace="urn:sobject.tooling.soap.sforce.com")]
+    public partial class PasswordPolicies1 : sObject {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public partial class SecuritySettings : MetadataForSettings {
+        
+        private PasswordPolicies passwordPoliciesField;
+        
+        private SessionSettings sessionSettingsField;
+        
+        public PasswordPolicies passwordPolicies {
+            get {
+                return this.passwordPoliciesField;
+            }
+            set {
+                this.passwordPoliciesField = value;
+            }
+        }
+        
+        public SessionSettings sessionSettings {
+            get {
+                return this.sessionSettingsField;
+            }
+            set {
+                this.sessionSettingsField = value;
+            }
+        }
+    }
 }
