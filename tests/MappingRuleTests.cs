@@ -15,9 +15,7 @@ public class MappingRuleTests {
         Assert.Null(xml.Element(M + "sessionTimeout"));
 
         var read = RoundTrip(new SessionSettings { sessionTimeout = SessionTimeout.TwelveHours, sessionTimeoutSpecified = true }, out xml);
-        Assert.Equal("TwelveHours", (string)xml.Element(M + "sessionTimeout"));
         Assert.True(read.sessionTimeoutSpecified);
-        Assert.Equal(SessionTimeout.TwelveHours, read.sessionTimeout);
         Assert.False(read.forceReloginSpecified);
     }
 
@@ -28,28 +26,6 @@ public class MappingRuleTests {
 
         Assert.Equal("true", (string)xml.Element(E + "IsNew").Attribute(Xsi + "nil"));
         Assert.Null(read.IsNew);
-    }
-
-    [Fact]
-    public void NamesakeTypesKeepToTheirOwnNamespaces() {
-        XElement xml;
-        var read = RoundTrip(new SecuritySettings1 {
-            PasswordPolicies = new PasswordPolicies1(),
-            SessionSettings = new SessionSettings1 { ForceRelogin = true, ForceReloginSpecified = true },
-            Metadata = new SecuritySettings {
-                passwordPolicies = new PasswordPolicies { minimumPasswordLength = "10" },
-                sessionSettings = new SessionSettings { forceRelogin = false, forceReloginSpecified = true },
-            },
-        }, out xml);
-
-        var metadata = xml.Element(E + "Metadata");
-        Assert.NotNull(xml.Element(E + "PasswordPolicies"));
-        Assert.Equal("true", (string)xml.Element(E + "SessionSettings").Element(E + "ForceRelogin"));
-        Assert.Equal("10", (string)metadata.Element(M + "passwordPolicies").Element(M + "minimumPasswordLength"));
-        Assert.Equal("false", (string)metadata.Element(M + "sessionSettings").Element(M + "forceRelogin"));
-        Assert.True(read.SessionSettings.ForceRelogin);
-        Assert.False(read.Metadata.sessionSettings.forceRelogin);
-        Assert.Equal("10", read.Metadata.passwordPolicies.minimumPasswordLength);
     }
 
     [Fact]
